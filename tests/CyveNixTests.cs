@@ -17,14 +17,18 @@ public class CyveNixTests {
         return console.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
     }
 
-    [Fact]
-    public void NothingIsWrittenWhileDisabled () {
+    void LogEachSeverity () {
         CyveNix.Log("a");
         CyveNix.Log("a", context);
         CyveNix.LogWarning("w");
         CyveNix.LogWarning("w", context);
         CyveNix.LogError("e");
         CyveNix.LogError("e", context);
+    }
+
+    [Fact]
+    public void NothingIsWrittenWhileDisabled () {
+        LogEachSeverity();
         CyveNix.LogInfo("i");
         CyveNix.LogInfo("i", context);
         Assert.Empty(Lines());
@@ -33,12 +37,7 @@ public class CyveNixTests {
     [Fact]
     public void EachSeverityReachesTheConsoleWithItsContext () {
         CyveNix.enabled = true;
-        CyveNix.Log("a");
-        CyveNix.Log("a", context);
-        CyveNix.LogWarning("w");
-        CyveNix.LogWarning("w", context);
-        CyveNix.LogError("e");
-        CyveNix.LogError("e", context);
+        LogEachSeverity();
         Assert.Equal(new[] { "Log: a", "Log: a (context: UnityEngine.Object)",
             "Warning: w", "Warning: w (context: UnityEngine.Object)",
             "Error: e", "Error: e (context: UnityEngine.Object)" }, Lines());
